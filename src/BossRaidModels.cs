@@ -1,0 +1,11 @@
+using System;
+
+[Serializable]
+public class BossRaidResponseBase
+{
+}
+
+[Serializable]
+public class BossRaidData
+{
+}
